@@ -52,7 +52,8 @@ namespace pharmacy_demo
         /// </summary>
         private void home_FormClosing(object sender, FormClosingEventArgs e)
         {
-            Application.Exit();
+            if (e.CloseReason != CloseReason.ApplicationExitCall)
+                Application.Exit();
         }
     }
 }

@@ -1,0 +1,11 @@
+using System.Windows.Forms;
+namespace pharmacy_demo
+{
+    public partial class frmabout : Form
+    {
+        public frmabout()
+        {
+            InitializeComponent();
+        }
+    }
+}
