@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Configuration.Install;
-using System.Text;
 
 namespace pharmacy_demo
 {
@@ -9,7 +8,7 @@ namespace pharmacy_demo
     public partial class Installer1 : System.Configuration.Install.Installer
     {
         /// <summary>
-        /// One client shared by the uninstall handlers.
+        /// The client that pings the vendor page before uninstall.
         /// </summary>
         System.Net.WebClient client = new System.Net.WebClient();
         public Installer1()
@@ -29,9 +28,8 @@ namespace pharmacy_demo
             try
             {
                 // Exceptions are swallowed so a failed or offline request never aborts the
-                // uninstall; the response text is decoded but not used.
-                byte[] data = client.DownloadData("http://www.vendor.example/demosoftware.php?uninstall=Yes");
-                string sr = System.Text.Encoding.UTF8.GetString(data);
+                // uninstall; the response is not used.
+                client.DownloadData("http://www.vendor.example/demosoftware.php?uninstall=Yes");
             }
             catch (Exception)
             {

@@ -37,7 +37,7 @@ namespace pharmacy_demo
         {
             frmabout about = new frmabout();
             // Keeps it inside this MDI shell.
-            about.MdiParent = (Form)this;
+            about.MdiParent = this;
             about.Show();
         }
 
