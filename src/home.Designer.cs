@@ -156,14 +156,14 @@ namespace pharmacy_demo
             this.toolStripMenuItem1.Name = "toolStripMenuItem1";
             this.toolStripMenuItem1.Size = new System.Drawing.Size(182, 22);
             this.toolStripMenuItem1.Text = "Create Branch";
-            this.toolStripMenuItem1.Click += new System.EventHandler(this.toolStripMenuItem1_Click);
+            this.toolStripMenuItem1.Click += new System.EventHandler(this.openAbout_Click);
             // 
             // toolStripMenuItem5
             // 
             this.toolStripMenuItem5.Name = "toolStripMenuItem5";
             this.toolStripMenuItem5.Size = new System.Drawing.Size(182, 22);
             this.toolStripMenuItem5.Text = "Set Background";
-            this.toolStripMenuItem5.Click += new System.EventHandler(this.toolStripMenuItem1_Click);
+            this.toolStripMenuItem5.Click += new System.EventHandler(this.openAbout_Click);
             // 
             // userAccountToolStripMenuItem
             // 
@@ -181,70 +181,70 @@ namespace pharmacy_demo
             this.userTypeToolStripMenuItem.Name = "userTypeToolStripMenuItem";
             this.userTypeToolStripMenuItem.Size = new System.Drawing.Size(152, 22);
             this.userTypeToolStripMenuItem.Text = "User Type";
-            this.userTypeToolStripMenuItem.Click += new System.EventHandler(this.toolStripMenuItem1_Click);
+            this.userTypeToolStripMenuItem.Click += new System.EventHandler(this.openAbout_Click);
             // 
             // userAccountToolStripMenuItem1
             // 
             this.userAccountToolStripMenuItem1.Name = "userAccountToolStripMenuItem1";
             this.userAccountToolStripMenuItem1.Size = new System.Drawing.Size(152, 22);
             this.userAccountToolStripMenuItem1.Text = "User Account";
-            this.userAccountToolStripMenuItem1.Click += new System.EventHandler(this.toolStripMenuItem1_Click);
+            this.userAccountToolStripMenuItem1.Click += new System.EventHandler(this.openAbout_Click);
             // 
             // setPasswordToolStripMenuItem1
             // 
             this.setPasswordToolStripMenuItem1.Name = "setPasswordToolStripMenuItem1";
             this.setPasswordToolStripMenuItem1.Size = new System.Drawing.Size(152, 22);
             this.setPasswordToolStripMenuItem1.Text = "Set Password";
-            this.setPasswordToolStripMenuItem1.Click += new System.EventHandler(this.toolStripMenuItem1_Click);
+            this.setPasswordToolStripMenuItem1.Click += new System.EventHandler(this.openAbout_Click);
             // 
             // recieverToolStripMenuItem
             // 
             this.recieverToolStripMenuItem.Name = "recieverToolStripMenuItem";
             this.recieverToolStripMenuItem.Size = new System.Drawing.Size(152, 22);
             this.recieverToolStripMenuItem.Text = "Receiver";
-            this.recieverToolStripMenuItem.Click += new System.EventHandler(this.toolStripMenuItem1_Click);
+            this.recieverToolStripMenuItem.Click += new System.EventHandler(this.openAbout_Click);
             // 
             // toolStripMenuItem8
             // 
             this.toolStripMenuItem8.Name = "toolStripMenuItem8";
             this.toolStripMenuItem8.Size = new System.Drawing.Size(182, 22);
             this.toolStripMenuItem8.Text = "GST";
-            this.toolStripMenuItem8.Click += new System.EventHandler(this.toolStripMenuItem1_Click);
+            this.toolStripMenuItem8.Click += new System.EventHandler(this.openAbout_Click);
             // 
             // toolStripMenuItem9
             // 
             this.toolStripMenuItem9.Name = "toolStripMenuItem9";
             this.toolStripMenuItem9.Size = new System.Drawing.Size(182, 22);
             this.toolStripMenuItem9.Text = "Backup Database";
-            this.toolStripMenuItem9.Click += new System.EventHandler(this.toolStripMenuItem1_Click);
+            this.toolStripMenuItem9.Click += new System.EventHandler(this.openAbout_Click);
             // 
             // toolStripMenuItem10
             // 
             this.toolStripMenuItem10.Name = "toolStripMenuItem10";
             this.toolStripMenuItem10.Size = new System.Drawing.Size(182, 22);
             this.toolStripMenuItem10.Text = "Restore Database";
-            this.toolStripMenuItem10.Click += new System.EventHandler(this.toolStripMenuItem1_Click);
+            this.toolStripMenuItem10.Click += new System.EventHandler(this.openAbout_Click);
             // 
             // toolStripMenuItem14
             // 
             this.toolStripMenuItem14.Name = "toolStripMenuItem14";
             this.toolStripMenuItem14.Size = new System.Drawing.Size(182, 22);
             this.toolStripMenuItem14.Text = "Database Cleaning";
-            this.toolStripMenuItem14.Click += new System.EventHandler(this.toolStripMenuItem1_Click);
+            this.toolStripMenuItem14.Click += new System.EventHandler(this.openAbout_Click);
             // 
             // toolStripMenuItem13
             // 
             this.toolStripMenuItem13.Name = "toolStripMenuItem13";
             this.toolStripMenuItem13.Size = new System.Drawing.Size(182, 22);
             this.toolStripMenuItem13.Text = "Popup Timing";
-            this.toolStripMenuItem13.Click += new System.EventHandler(this.toolStripMenuItem1_Click);
+            this.toolStripMenuItem13.Click += new System.EventHandler(this.openAbout_Click);
             // 
             // toolPopUp
             // 
             this.toolPopUp.Name = "toolPopUp";
             this.toolPopUp.Size = new System.Drawing.Size(182, 22);
             this.toolPopUp.Text = "Enable PopUp";
-            this.toolPopUp.Click += new System.EventHandler(this.toolStripMenuItem1_Click);
+            this.toolPopUp.Click += new System.EventHandler(this.openAbout_Click);
             // 
             // exitToolStripMenuItem
             // 
@@ -274,49 +274,49 @@ namespace pharmacy_demo
             this.purchaseAndStockToolStripMenuItem.Name = "purchaseAndStockToolStripMenuItem";
             this.purchaseAndStockToolStripMenuItem.Size = new System.Drawing.Size(267, 22);
             this.purchaseAndStockToolStripMenuItem.Text = "Purchase Product";
-            this.purchaseAndStockToolStripMenuItem.Click += new System.EventHandler(this.toolStripMenuItem1_Click);
+            this.purchaseAndStockToolStripMenuItem.Click += new System.EventHandler(this.openAbout_Click);
             // 
             // toolStripMenuItem2
             // 
             this.toolStripMenuItem2.Name = "toolStripMenuItem2";
             this.toolStripMenuItem2.Size = new System.Drawing.Size(267, 22);
             this.toolStripMenuItem2.Text = "Product Invoice Listing";
-            this.toolStripMenuItem2.Click += new System.EventHandler(this.toolStripMenuItem1_Click);
+            this.toolStripMenuItem2.Click += new System.EventHandler(this.openAbout_Click);
             // 
             // toolStripMenuItem3
             // 
             this.toolStripMenuItem3.Name = "toolStripMenuItem3";
             this.toolStripMenuItem3.Size = new System.Drawing.Size(267, 22);
             this.toolStripMenuItem3.Text = "Shift Back [Return Piece]";
-            this.toolStripMenuItem3.Click += new System.EventHandler(this.toolStripMenuItem1_Click);
+            this.toolStripMenuItem3.Click += new System.EventHandler(this.openAbout_Click);
             // 
             // manageSalingAmountToolStripMenuItem
             // 
             this.manageSalingAmountToolStripMenuItem.Name = "manageSalingAmountToolStripMenuItem";
             this.manageSalingAmountToolStripMenuItem.Size = new System.Drawing.Size(267, 22);
             this.manageSalingAmountToolStripMenuItem.Text = "Manage Selling Amount";
-            this.manageSalingAmountToolStripMenuItem.Click += new System.EventHandler(this.toolStripMenuItem1_Click);
+            this.manageSalingAmountToolStripMenuItem.Click += new System.EventHandler(this.openAbout_Click);
             // 
             // transferProductsToolStripMenuItem
             // 
             this.transferProductsToolStripMenuItem.Name = "transferProductsToolStripMenuItem";
             this.transferProductsToolStripMenuItem.Size = new System.Drawing.Size(267, 22);
             this.transferProductsToolStripMenuItem.Text = "Transfer Products";
-            this.transferProductsToolStripMenuItem.Click += new System.EventHandler(this.toolStripMenuItem1_Click);
+            this.transferProductsToolStripMenuItem.Click += new System.EventHandler(this.openAbout_Click);
             // 
             // findRateToolStripMenuItem
             // 
             this.findRateToolStripMenuItem.Name = "findRateToolStripMenuItem";
             this.findRateToolStripMenuItem.Size = new System.Drawing.Size(267, 22);
             this.findRateToolStripMenuItem.Text = "Find Rate";
-            this.findRateToolStripMenuItem.Click += new System.EventHandler(this.toolStripMenuItem1_Click);
+            this.findRateToolStripMenuItem.Click += new System.EventHandler(this.openAbout_Click);
             // 
             // branchToWearHouseToolStripMenuItem
             // 
             this.branchToWearHouseToolStripMenuItem.Name = "branchToWearHouseToolStripMenuItem";
             this.branchToWearHouseToolStripMenuItem.Size = new System.Drawing.Size(267, 22);
             this.branchToWearHouseToolStripMenuItem.Text = "Shift Back Branch To Wear House";
-            this.branchToWearHouseToolStripMenuItem.Click += new System.EventHandler(this.toolStripMenuItem1_Click);
+            this.branchToWearHouseToolStripMenuItem.Click += new System.EventHandler(this.openAbout_Click);
             // 
             // invoiceToolStripMenuItem
             // 
@@ -334,21 +334,21 @@ namespace pharmacy_demo
             this.createInvoiceToolStripMenuItem.Name = "createInvoiceToolStripMenuItem";
             this.createInvoiceToolStripMenuItem.Size = new System.Drawing.Size(160, 22);
             this.createInvoiceToolStripMenuItem.Text = "Create Invoice";
-            this.createInvoiceToolStripMenuItem.Click += new System.EventHandler(this.toolStripMenuItem1_Click);
+            this.createInvoiceToolStripMenuItem.Click += new System.EventHandler(this.openAbout_Click);
             // 
             // searchInvoiceToolStripMenuItem
             // 
             this.searchInvoiceToolStripMenuItem.Name = "searchInvoiceToolStripMenuItem";
             this.searchInvoiceToolStripMenuItem.Size = new System.Drawing.Size(160, 22);
             this.searchInvoiceToolStripMenuItem.Text = "Search Invoice";
-            this.searchInvoiceToolStripMenuItem.Click += new System.EventHandler(this.toolStripMenuItem1_Click);
+            this.searchInvoiceToolStripMenuItem.Click += new System.EventHandler(this.openAbout_Click);
             // 
             // shiftBackToolStripMenuItem
             // 
             this.shiftBackToolStripMenuItem.Name = "shiftBackToolStripMenuItem";
             this.shiftBackToolStripMenuItem.Size = new System.Drawing.Size(160, 22);
             this.shiftBackToolStripMenuItem.Text = "Shift Back";
-            this.shiftBackToolStripMenuItem.Click += new System.EventHandler(this.toolStripMenuItem1_Click);
+            this.shiftBackToolStripMenuItem.Click += new System.EventHandler(this.openAbout_Click);
             // 
             // testToolStripMenuItem
             // 
@@ -373,14 +373,14 @@ namespace pharmacy_demo
             this.chequePayAbleToolStripMenuItem.Name = "chequePayAbleToolStripMenuItem";
             this.chequePayAbleToolStripMenuItem.Size = new System.Drawing.Size(192, 22);
             this.chequePayAbleToolStripMenuItem.Text = "Cheque PayAble";
-            this.chequePayAbleToolStripMenuItem.Click += new System.EventHandler(this.toolStripMenuItem1_Click);
+            this.chequePayAbleToolStripMenuItem.Click += new System.EventHandler(this.openAbout_Click);
             // 
             // chequeReceiveAbleToolStripMenuItem
             // 
             this.chequeReceiveAbleToolStripMenuItem.Name = "chequeReceiveAbleToolStripMenuItem";
             this.chequeReceiveAbleToolStripMenuItem.Size = new System.Drawing.Size(192, 22);
             this.chequeReceiveAbleToolStripMenuItem.Text = "Cheque ReceiveAble";
-            this.chequeReceiveAbleToolStripMenuItem.Click += new System.EventHandler(this.toolStripMenuItem1_Click);
+            this.chequeReceiveAbleToolStripMenuItem.Click += new System.EventHandler(this.openAbout_Click);
             // 
             // toolStripMenuItem4
             // 

@@ -33,7 +33,7 @@ namespace pharmacy_demo
         /// <summary>
         /// Shared by every active menu item; each click opens a new about window.
         /// </summary>
-        private void toolStripMenuItem1_Click(object sender, EventArgs e)
+        private void openAbout_Click(object sender, EventArgs e)
         {
             frmabout about = new frmabout();
             // Keeps it inside this MDI shell.
